@@ -5,12 +5,9 @@ using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using GT9_config.Properties;
 using System.Globalization;
 using System.IO.Ports;
-using GT9_config.blackbox;
 using System.IO;
-using GT9_config.omnicomm;
 using System.Net.Sockets;
 
 

@@ -13,6 +13,12 @@ namespace GT9_config
         bool comConnected = false;
         string lastcomport = "";
         int tagindex = 0;
+        string applang = "";
+        string devicetype = "";
+        string protocolType;
+        string[] Rdata;
+        string[] Fdata;
+        bool getekey = false;
         private System.ComponentModel.IContainer components = null;
 
         public Form1()

@@ -1,0 +1,193 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+// Every test owns /dev/ttyUSB0 and the one message loop, so they run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace GT9_config.Tests
+{
+    /// <summary>
+    /// What a user has: a socat pty pair as the serial cable (the program's end is /dev/ttyUSB0),
+    /// the stand-in terminal on its other end, and the program started as Program starts it, on
+    /// its own UI thread. Controls are reached by their field names and clicked as a user does.
+    /// </summary>
+    sealed class Rig : IDisposable
+    {
+        public const string Port = "/dev/ttyUSB0";
+        const string TerminalEnd = "/tmp/gt9-tests-terminal";
+        const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+        static readonly string Dir = Path.GetDirectoryName(typeof(Rig).Assembly.Location);
+        readonly Process socat, terminal;
+        readonly Thread ui;
+        public Form1 Form;
+
+        public Rig(string type = "20", bool port = true, bool answering = true)
+        {
+            if (port)
+            {
+                socat = Start("socat", "pty,raw,echo=0,link=" + Port + " pty,raw,echo=0,link=" + TerminalEnd);
+                Until(() => File.Exists(Port) && File.Exists(TerminalEnd));
+                if (answering) terminal = Start("mono", Path.Combine(Dir, "terminal.exe") + " " + TerminalEnd + " " + type);
+            }
+            ui = new Thread(() => typeof(Form1).Assembly.EntryPoint.Invoke(null, null));
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.Start();
+            Until(() => (Form = Application.OpenForms.OfType<Form1>().FirstOrDefault()) != null && Form.Visible);
+        }
+
+        static Process Start(string file, string args)
+        {
+            return Process.Start(new ProcessStartInfo(file, args) { UseShellExecute = false });
+        }
+
+        public void Dispose()
+        {
+            try
+            {
+                Do(() =>
+                {
+                    Get<IDisposable>("serialPort1").Dispose();
+                    Form.Close();
+                });
+            }
+            catch (Exception) { }
+            ui.Join(10000);
+            if (terminal != null) terminal.Kill();
+            if (socat == null) return;
+            // Ended with SIGTERM, socat removes its links.
+            Start("kill", socat.Id.ToString()).WaitForExit();
+            socat.WaitForExit();
+        }
+
+        public T Get<T>(string name)
+        {
+            return (T)typeof(Form1).GetField(name, Private).GetValue(Form);
+        }
+
+        public void Do(Action action)
+        {
+            Form.Invoke(action);
+        }
+
+        public R Do<R>(Func<R> func)
+        {
+            return (R)Form.Invoke(func);
+        }
+
+        public string Text(string name)
+        {
+            return Do(() => Get<Control>(name).Text);
+        }
+
+        public void Set(string name, string text)
+        {
+            Do(() => { Get<Control>(name).Text = text; });
+        }
+
+        public bool Checked(string name)
+        {
+            return Do(() => Get<CheckBox>(name).Checked);
+        }
+
+        public void Check(string name, bool on)
+        {
+            Do(() => { Get<CheckBox>(name).Checked = on; });
+        }
+
+        public string Log
+        {
+            get { return Text("textBox1"); }
+        }
+
+        /// <summary>Shows a tab, as the user does before using its controls.</summary>
+        public void Tab(string page)
+        {
+            Do(() => { Get<TabControl>("tabControl1").SelectedTab = Get<TabPage>(page); });
+        }
+
+        /// <summary>
+        /// Clicks a button, menu item, link or picture. It does not wait for the handler, which
+        /// may open a modal dialog for <see cref="Answer"/>.
+        /// </summary>
+        public void Click(string name)
+        {
+            Form.BeginInvoke((Action)(() =>
+            {
+                object c = Get<object>(name);
+                if (c is Button) ((Button)c).PerformClick();
+                else if (c is ToolStripItem) ((ToolStripItem)c).PerformClick();
+                else if (c is LinkLabel)
+                    Raise(c, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(((LinkLabel)c).Links[0]));
+                else Raise(c, "OnClick", EventArgs.Empty);
+            }));
+        }
+
+        static void Raise(object target, string method, object args)
+        {
+            target.GetType().GetMethod(method, Private).Invoke(target, new[] { args });
+        }
+
+        /// <summary>
+        /// Waits for the next modal dialog and answers it: a message box is closed with
+        /// <paramref name="result"/> and its text returned; a file dialog is given
+        /// <paramref name="file"/> and confirmed.
+        /// </summary>
+        public string Answer(DialogResult result = DialogResult.OK, string file = null)
+        {
+            string text = null;
+            Until(() => Do(() =>
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    FieldInfo box = f.GetType().GetField("msgbox_text", Private);
+                    if (box == null || !f.Visible) continue;
+                    text = (string)box.GetValue(f);
+                    f.DialogResult = result;
+                    return true;
+                }
+                foreach (string name in new[] { "openFileDialog1", "saveFileDialog1" })
+                {
+                    var dialog = Get<FileDialog>(name);
+                    var form = (Form)typeof(CommonDialog).GetField("form", Private).GetValue(dialog);
+                    if (file == null || form == null || !form.Visible) continue;
+                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Private).GetValue(dialog)).Text = file;
+                    typeof(FileDialog).GetMethod("OnClickOpenSaveButton", Private).Invoke(dialog, new object[] { null, EventArgs.Empty });
+                    text = file;
+                    return true;
+                }
+                return false;
+            }));
+            return text;
+        }
+
+        /// <summary>Connects as the user does and waits until every setting has been read.</summary>
+        public void Connect()
+        {
+            Until(() => Text("comboBox1") == Port);
+            Click("buttonStart");
+            Until(() => Text("serial") != "" && Do(() => Get<System.Windows.Forms.Timer>("comStatus").Enabled));
+        }
+
+        public void Until(Func<bool> condition, int ms = 15000)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!condition())
+            {
+                if (watch.ElapsedMilliseconds > ms) throw new TimeoutException("condition not met in " + ms + " ms");
+                Thread.Sleep(50);
+            }
+        }
+
+        /// <summary>Waits until the log shows <paramref name="text"/>.</summary>
+        public void UntilLog(string text, int ms = 15000)
+        {
+            Until(() => Log.Contains(text), ms);
+        }
+    }
+}
