@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -22,9 +23,20 @@ namespace GT9_config.Tests
         public const string Port = "/dev/ttyUSB0";
         const string TerminalEnd = "/tmp/gt9-tests-terminal";
         const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
-        static readonly string Dir = Path.GetDirectoryName(typeof(Rig).Assembly.Location);
+        static readonly string Dir = AppDomain.CurrentDomain.BaseDirectory;
         readonly Process socat, terminal;
-        readonly Thread ui;
+        readonly ManualResetEvent closed = new ManualResetEvent(false);
+
+        // Mono posts await continuations to a control made on the first UI thread, so every
+        // program run uses this one thread.
+        static readonly BlockingCollection<Action> runs = new BlockingCollection<Action>();
+
+        static Rig()
+        {
+            var ui = new Thread(() => { foreach (Action run in runs.GetConsumingEnumerable()) run(); }) { IsBackground = true };
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.Start();
+        }
         public Form1 Form;
 
         public Rig(string type = "20", bool port = true, bool answering = true)
@@ -35,9 +47,11 @@ namespace GT9_config.Tests
                 Until(() => File.Exists(Port) && File.Exists(TerminalEnd));
                 if (answering) terminal = Start("mono", Path.Combine(Dir, "terminal.exe") + " " + TerminalEnd + " " + type);
             }
-            ui = new Thread(() => typeof(Form1).Assembly.EntryPoint.Invoke(null, null));
-            ui.SetApartmentState(ApartmentState.STA);
-            ui.Start();
+            runs.Add(() =>
+            {
+                try { typeof(Form1).Assembly.EntryPoint.Invoke(null, null); }
+                finally { closed.Set(); }
+            });
             Until(() => (Form = Application.OpenForms.OfType<Form1>().FirstOrDefault()) != null && Form.Visible);
         }
 
@@ -57,7 +71,7 @@ namespace GT9_config.Tests
                 });
             }
             catch (Exception) { }
-            ui.Join(10000);
+            closed.WaitOne(10000);
             if (terminal != null) terminal.Kill();
             if (socat == null) return;
             // Ended with SIGTERM, socat removes its links.
@@ -179,7 +193,11 @@ namespace GT9_config.Tests
             var watch = Stopwatch.StartNew();
             while (!condition())
             {
-                if (watch.ElapsedMilliseconds > ms) throw new TimeoutException("condition not met in " + ms + " ms");
+                if (watch.ElapsedMilliseconds > ms)
+                {
+                    string log = Log;
+                    throw new TimeoutException("condition not met in " + ms + " ms; log ends: " + log.Substring(Math.Max(0, log.Length - 400)));
+                }
                 Thread.Sleep(50);
             }
         }

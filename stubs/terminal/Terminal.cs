@@ -13,8 +13,10 @@
 //     mono stubs/terminal/bin/Debug/net48/terminal.exe /tmp/b [device-type]
 //
 // device-type is 20 (default), 21, 22, 25 or 10. Every command is "$<password>;<NAME>[;fields]"
-// ending in CRLF; the password is 1234. Each answer is one line ending in CRLF. Until the pty
-// path exists, or after the other side goes away, the program just waits and opens it again.
+// ending in CRLF; the password is 1234. Each answer is one line ending in LF (a CR before it
+// would stay in the configurator's log line, and Mono's TextBox draws "\r\r\n" over the next
+// line). Until the pty path exists, or after the other side goes away, the program just waits
+// and opens it again.
 
 using System;
 using System.Collections.Generic;
@@ -173,7 +175,7 @@ namespace GT9_config.Stubs
 
         static void Send(int fd, string text)
         {
-            byte[] data = Latin1.GetBytes(text + "\r\n");
+            byte[] data = Latin1.GetBytes(text + "\n");
             while ((int)write(fd, data, (IntPtr)data.Length) < 0 && Marshal.GetLastWin32Error() == EINTR) { }
         }
 
