@@ -664,10 +664,11 @@ namespace GT9_config
             if (maxspeedenable.Checked) smaxspeedenable = "1";
             else smaxspeedenable = "0";
 
-            // The fixed "1" before the driving and parking intervals is sent every time.
+            // The minimum interval goes before the driving and parking intervals, in the field
+            // that the FILTER reply shows in gpsmininterval.
             sendcommand("FILTER;" + sdistanceenable + "," + gpsdistance.Text + ";" + sangleenable + "," + gpsangle.Text + ";" + sminspeedenable + "," + gpsminspeed.Text +
                 ";" + smaxspeedenable + "," + gpsmaxspeed.Text +
-                ";1;" + gpsdrivinginterval.Text + ";" + gpsparkinginterval.Text);
+                ";" + gpsmininterval.Text + ";" + gpsdrivinginterval.Text + ";" + gpsparkinginterval.Text);
         }
 
 
@@ -955,7 +956,7 @@ namespace GT9_config
                     deviceid = "21";
                     break;
                 case "22 - DART":
-                    deviceid = "21";
+                    deviceid = "22";
                     break;
                 case "23 - PRINTER":
                     deviceid = "23";
