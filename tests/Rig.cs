@@ -180,6 +180,14 @@ namespace GT9_config.Tests
             return text;
         }
 
+        /// <summary>Sends a command from the log tab's command line, as a user types it.</summary>
+        public void Command(string command)
+        {
+            Tab("tabPage2");
+            Set("textBox2", command);
+            Click("button2");
+        }
+
         /// <summary>Connects as the user does and waits until every setting has been read.</summary>
         public void Connect()
         {
