@@ -179,6 +179,8 @@ namespace GT9_config
             // Port scanning resumes only while disconnected; it is stopped in setconnected so the
             // port list cannot change while a port is in use.
             comTimer.Enabled = true;
+            // Polling starts again only once the next connection has read every setting.
+            comStatus.Enabled = false;
             reset.Visible = false;
             identification.Enabled = false;
             statusbox.Enabled = false;

@@ -38,6 +38,7 @@ namespace GT9_config.Tests
             ui.Start();
         }
         public Form1 Form;
+        SynchronizationContext loop;
 
         public Rig(string type = "20", bool port = true, bool answering = true)
         {
@@ -47,12 +48,15 @@ namespace GT9_config.Tests
                 Until(() => File.Exists(Port) && File.Exists(TerminalEnd));
                 if (answering) terminal = Start("mono", Path.Combine(Dir, "terminal.exe") + " " + TerminalEnd + " " + type);
             }
+            var before = Application.OpenForms.OfType<Form1>().ToList();
             runs.Add(() =>
             {
                 try { typeof(Form1).Assembly.EntryPoint.Invoke(null, null); }
                 finally { closed.Set(); }
             });
-            Until(() => (Form = Application.OpenForms.OfType<Form1>().FirstOrDefault()) != null && Form.Visible);
+            Until(() => (Form = Application.OpenForms.OfType<Form1>().Except(before).FirstOrDefault()) != null
+                && Form.Visible && Form.IsHandleCreated);
+            loop = Do(() => SynchronizationContext.Current);
         }
 
         static Process Start(string file, string args)
@@ -64,19 +68,30 @@ namespace GT9_config.Tests
         {
             try
             {
-                Do(() =>
+                if (!Form.IsDisposed)
                 {
-                    Get<IDisposable>("serialPort1").Dispose();
-                    Form.Close();
-                });
+                    // A read-all or write-all still sending would go on after the close.
+                    Until(() => !Do(() => Get<Control>("progressBar9").Visible));
+                    Do(() =>
+                    {
+                        Get<IDisposable>("serialPort1").Dispose();
+                        Form.Close();
+                    });
+                }
+                // Mono's loop may sleep on past the main form's closing until a message comes.
+                for (int i = 0; i < 20 && !closed.WaitOne(500); i++) loop.Post(x => { }, null);
+                if (!closed.WaitOne(0)) throw new TimeoutException("the program did not close");
             }
-            catch (Exception) { }
-            closed.WaitOne(10000);
-            if (terminal != null) terminal.Kill();
-            if (socat == null) return;
-            // Ended with SIGTERM, socat removes its links.
-            Start("kill", socat.Id.ToString()).WaitForExit();
-            socat.WaitForExit();
+            finally
+            {
+                if (terminal != null) terminal.Kill();
+                if (socat != null)
+                {
+                    // Ended with SIGTERM, socat removes its links.
+                    Start("kill", socat.Id.ToString()).WaitForExit();
+                    socat.WaitForExit();
+                }
+            }
         }
 
         public T Get<T>(string name)
