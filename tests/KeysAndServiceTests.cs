@@ -12,6 +12,13 @@ namespace GT9_config.Tests
             return rig.Do(() => System.Convert.ToString(rig.Get<DataGridView>("ekeylist").Rows[i].Cells[0].Value));
         }
 
+        static void ClickFirstKey(Rig rig)
+        {
+            var list = rig.Get<DataGridView>("ekeylist");
+            rig.Do(() => list.GetType().GetMethod("OnCellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(list, new object[] { new DataGridViewCellEventArgs(0, 0) }));
+        }
+
         static void ReadKeys(Rig rig)
         {
             rig.Tab("tabPage10");
@@ -47,8 +54,7 @@ namespace GT9_config.Tests
                 Assert.Equal(new[] { "00000012AB34", "00000056CD78", "0000009ABCDE", "00000000AAAA", "00000000BBBB", "" },
                     Enumerable.Range(0, 6).Select(i => Row(rig, i)));
 
-                rig.Do(() => rig.Get<DataGridView>("ekeylist").GetType().GetMethod("OnCellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(rig.Get<DataGridView>("ekeylist"), new object[] { new DataGridViewCellEventArgs(0, 0) }));
+                ClickFirstKey(rig);
                 rig.Until(() => rig.Text("ekeyeditkey") == "00000012AB34" && rig.Text("ekeyeditpin") == "1111");
                 Assert.Equal("100", rig.Text("ekeyeditlimit"));
                 rig.Set("ekeyeditlimit", "250");
@@ -57,8 +63,7 @@ namespace GT9_config.Tests
                 rig.UntilLog("$TAG;OK");
                 rig.Set("ekeyeditlimit", "");
                 rig.Set("textBox1", "");
-                rig.Do(() => rig.Get<DataGridView>("ekeylist").GetType().GetMethod("OnCellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(rig.Get<DataGridView>("ekeylist"), new object[] { new DataGridViewCellEventArgs(0, 0) }));
+                ClickFirstKey(rig);
                 rig.Until(() => rig.Text("ekeyeditlimit") == "250");
                 rig.Click("button32");
                 Assert.Equal("Улюч удалено из памяти", rig.Answer());
