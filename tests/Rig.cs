@@ -54,9 +54,17 @@ namespace GT9_config.Tests
                 try { typeof(Form1).Assembly.EntryPoint.Invoke(null, null); }
                 finally { closed.Set(); }
             });
-            Until(() => (Form = Application.OpenForms.OfType<Form1>().Except(before).FirstOrDefault()) != null
-                && Form.Visible && Form.IsHandleCreated);
-            loop = Do(() => SynchronizationContext.Current);
+            try
+            {
+                Until(() => (Form = Application.OpenForms.OfType<Form1>().Except(before).FirstOrDefault()) != null
+                    && Form.Visible && Form.IsHandleCreated);
+                loop = Do(() => SynchronizationContext.Current);
+            }
+            catch (Exception)
+            {
+                StopProcesses();
+                throw;
+            }
         }
 
         static Process Start(string file, string args)
@@ -84,14 +92,17 @@ namespace GT9_config.Tests
             }
             finally
             {
-                if (terminal != null) terminal.Kill();
-                if (socat != null)
-                {
-                    // Ended with SIGTERM, socat removes its links.
-                    Start("kill", socat.Id.ToString()).WaitForExit();
-                    socat.WaitForExit();
-                }
+                StopProcesses();
             }
+        }
+
+        void StopProcesses()
+        {
+            if (terminal != null) terminal.Kill();
+            if (socat == null) return;
+            // Ended with SIGTERM, socat removes its links.
+            Start("kill", socat.Id.ToString()).WaitForExit();
+            socat.WaitForExit();
         }
 
         public T Get<T>(string name)
