@@ -15,8 +15,7 @@ namespace GT9_config.Tests
         static void ClickFirstKey(Rig rig)
         {
             var list = rig.Get<DataGridView>("ekeylist");
-            rig.Do(() => list.GetType().GetMethod("OnCellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Invoke(list, new object[] { new DataGridViewCellEventArgs(0, 0) }));
+            rig.Do(() => Rig.Raise(list, "OnCellClick", new DataGridViewCellEventArgs(0, 0)));
         }
 
         static void ReadKeys(Rig rig)

@@ -168,7 +168,8 @@ namespace GT9_config.Tests
             }));
         }
 
-        static void Raise(object target, string method, object args)
+        /// <summary>Raises a control's event through its protected On... method, as input does.</summary>
+        public static void Raise(object target, string method, object args)
         {
             target.GetType().GetMethod(method, Private).Invoke(target, new[] { args });
         }

@@ -56,8 +56,7 @@ namespace GT9_config.Tests
                 rig.Connect();
                 rig.Tab("tabPage2");
                 rig.Set("textBox2", "DEV");
-                rig.Do(() => rig.Get<TextBox>("textBox2").GetType().GetMethod("OnKeyPress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(rig.Get<TextBox>("textBox2"), new object[] { new KeyPressEventArgs('\r') }));
+                rig.Do(() => Rig.Raise(rig.Get<TextBox>("textBox2"), "OnKeyPress", new KeyPressEventArgs('\r')));
                 rig.UntilLog("<< $1234;DEV\r\n$DEV;GT-9;100234");
             }
         }
