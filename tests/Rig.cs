@@ -40,6 +40,9 @@ namespace GT9_config.Tests
         public Form1 Form;
         SynchronizationContext loop;
 
+        /// <summary>The program's Main has returned.</summary>
+        public bool Ended { get { return closed.WaitOne(0); } }
+
         public Rig(string type = "20", bool port = true, bool answering = true)
         {
             if (port)
@@ -76,7 +79,7 @@ namespace GT9_config.Tests
         {
             try
             {
-                if (!Form.IsDisposed)
+                if (!Ended)
                 {
                     // A read-all or write-all still sending would go on after the close.
                     Until(() => !Do(() => Get<Control>("progressBar9").Visible));
@@ -230,7 +233,7 @@ namespace GT9_config.Tests
             {
                 if (watch.ElapsedMilliseconds > ms)
                 {
-                    string log = Log;
+                    string log = Form == null || Ended ? "" : Log;
                     throw new TimeoutException("condition not met in " + ms + " ms; log ends: " + log.Substring(Math.Max(0, log.Length - 400)));
                 }
                 Thread.Sleep(50);

@@ -58,7 +58,7 @@ namespace GT9_config.Tests
             using (var rig = new Rig(port: false))
             {
                 rig.Click("выходToolStripMenuItem");
-                rig.Until(() => rig.Form.IsDisposed || !rig.Form.Visible);
+                rig.Until(() => rig.Ended);
             }
         }
     }
