@@ -1,4 +1,5 @@
-// Stand-in for System.IO.Ports.SerialPort, built into the program only off Windows.
+// Stand-in for System.IO.Ports.SerialPort, built into the program only off Windows, and into
+// the stand-in terminal, which reads the other end of the pty pair with it.
 // Mono's own SerialPort cannot open a pty (Open fails with "Inappropriate ioctl for device")
 // and never raises DataReceived, so on these machines the serial cable is a socat pty pair and
 // this class talks to its device file instead. It keeps the real class's names, so the form's

@@ -15,16 +15,13 @@
 // device-type is 20 (default), 21, 22, 25 or 10. Every command is "$<password>;<NAME>[;fields]"
 // ending in CRLF; the password is 1234. Each answer is one line ending in LF (a CR before it
 // would stay in the configurator's log line, and Mono's TextBox draws "\r\r\n" over the next
-// line). Until the pty path exists, or after the other side goes away, the program just waits
-// and opens it again.
+// line). The pty path must exist when it starts.
 
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.IO.Ports;
 using System.Linq;
-using System.Runtime.InteropServices;
-using System.Text;
-using System.Threading;
 
 namespace GT9_config.Stubs
 {
@@ -34,7 +31,6 @@ namespace GT9_config.Stubs
         const string Imei = "861234567890125";
         const int KeyMemory = 1000;
         static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
-        static readonly Encoding Latin1 = Encoding.GetEncoding(28591);
         static readonly string[] Controllers = { "ISKRA", "TOPAZ", "DART", "AVKO", "ASN", "MT124" };
         static readonly string[] InValues = { "1", "0", "12050", "0", "1", "0", "3300", "0" };
 
@@ -101,82 +97,17 @@ namespace GT9_config.Stubs
 
         // ---- serial side -------------------------------------------------------------------
 
-        const int O_RDWR = 2, O_NOCTTY = 0x100, EINTR = 4, EAGAIN = 11;
-        const short POLLIN = 1, POLLERR = 8, POLLHUP = 0x10;
-
-        [StructLayout(LayoutKind.Sequential)]
-        struct PollFd
-        {
-            public int fd;
-            public short events;
-            public short revents;
-        }
-
-        [DllImport("libc", SetLastError = true)]
-        static extern int open(string path, int flags);
-        [DllImport("libc", SetLastError = true)]
-        static extern IntPtr read(int fd, byte[] buf, IntPtr count);
-        [DllImport("libc", SetLastError = true)]
-        static extern IntPtr write(int fd, byte[] buf, IntPtr count);
-        [DllImport("libc", SetLastError = true)]
-        static extern int poll([In, Out] PollFd[] fds, UIntPtr nfds, int timeout);
-        [DllImport("libc")]
-        static extern int close(int fd);
-
+        // The pty is read and written through the program's own serial stand-in.
         void Run(string path)
         {
-            var buf = new byte[1024];
-            var line = new StringBuilder();
-            Console.WriteLine("terminal: type {0}, waiting for {1}", type, path);
+            var port = new SerialPort { PortName = path };
+            port.Open();
+            Console.WriteLine("terminal: type {0}, on {1}", type, path);
             while (true)
             {
-                int fd = open(path, O_RDWR | O_NOCTTY);
-                if (fd < 0)
-                {
-                    Thread.Sleep(500);
-                    continue;
-                }
-                Console.WriteLine("terminal: opened {0}", path);
-                line.Clear();
-                var pfd = new[] { new PollFd { fd = fd, events = POLLIN } };
-                while (true)
-                {
-                    pfd[0].revents = 0;
-                    if (poll(pfd, (UIntPtr)1, 250) < 0 && Marshal.GetLastWin32Error() != EINTR) break;
-                    // A hung-up pty (socat gone) shows POLLHUP and reads 0 or fails.
-                    if ((pfd[0].revents & (POLLERR | POLLHUP)) != 0) break;
-                    if ((pfd[0].revents & POLLIN) == 0) continue;
-                    int n = (int)read(fd, buf, (IntPtr)buf.Length);
-                    if (n < 0)
-                    {
-                        int err = Marshal.GetLastWin32Error();
-                        if (err == EINTR || err == EAGAIN) continue;
-                        break;
-                    }
-                    if (n == 0) break;
-                    foreach (char c in Latin1.GetString(buf, 0, n))
-                    {
-                        if (c == '\r') continue;
-                        if (c != '\n')
-                        {
-                            if (line.Length < 4096) line.Append(c);
-                            continue;
-                        }
-                        string raw = line.ToString();
-                        line.Clear();
-                        foreach (string answer in Process(raw)) Send(fd, answer);
-                    }
-                }
-                close(fd);
-                Console.WriteLine("terminal: {0} went away, waiting", path);
-                Thread.Sleep(500);
+                string raw = port.ReadLine().Replace("\r", "");
+                foreach (string answer in Process(raw)) port.Write(answer + "\n");
             }
-        }
-
-        static void Send(int fd, string text)
-        {
-            byte[] data = Latin1.GetBytes(text + "\n");
-            while ((int)write(fd, data, (IntPtr)data.Length) < 0 && Marshal.GetLastWin32Error() == EINTR) { }
         }
 
         // ---- command handling --------------------------------------------------------------
