@@ -942,6 +942,7 @@ namespace GT9_config
 							}
 							break;
 						}
+					case "$PRSET10":
 					case "$PRSET20":
 						{
 							// The field is read as eight 16-bit words, 32 hex characters in all,
@@ -992,6 +993,7 @@ namespace GT9_config
 						}
 
 					
+					case "$PRSET11":
 					case "$PRSET21":
 						{
 							var hexData = Rdata[1];

@@ -610,11 +610,13 @@ namespace GT9_config
 
         private async void button34_Click(object sender, EventArgs e)
         {
+            string presettype = "2";
+            if (protocolType == "0") presettype = "1";
             progressBar10.Value = 0;
-            sendcommand("PRSET20;GET");
+            sendcommand("PRSET" + presettype + "0;GET");
             progressBar10.Value = 1;
             await Task.Delay(100);
-            sendcommand("PRSET21;GET");
+            sendcommand("PRSET" + presettype + "1;GET");
             await Task.Delay(100);
             progressBar10.Value = 2;
         }

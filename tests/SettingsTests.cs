@@ -199,6 +199,32 @@ namespace GT9_config.Tests
         }
 
         [Fact]
+        public void ReportFieldsComeBackWithIps()
+        {
+            using (var rig = new Rig())
+            {
+                rig.Connect();
+                rig.Tab("tabPage3");
+                rig.Set("serverProtocol1", "0 - IPS");
+                rig.Click("button3");
+                rig.UntilLog("$FOTACFG;OK");
+                rig.Tab("tabPage11");
+                var names = new[] { "hdop", "in5p", "sensor2" };
+                var written = new[] { false, true, false };
+                for (int i = 0; i < names.Length; i++) rig.Check(names[i], written[i]);
+                rig.Set("textBox1", "");
+                rig.Click("button35");
+                rig.UntilLog("$PRSET11;OK");
+                foreach (string read in new[] { "button34", "pictureBox4" })
+                {
+                    for (int i = 0; i < names.Length; i++) rig.Check(names[i], !written[i]);
+                    rig.Click(read);
+                    for (int i = 0; i < names.Length; i++) rig.Until(() => rig.Checked(names[i]) == written[i]);
+                }
+            }
+        }
+
+        [Fact]
         public void StrunaComesBackAndAChannelAnswersInTheDebugBox()
         {
             using (var rig = new Rig())
