@@ -29,19 +29,15 @@ namespace GT9_config
             foreach (string line in System.IO.File.ReadLines(file))
             {
                 textBox1.AppendText(line + "\r\n");
-                // Only the first '=' matters for the key, but Split breaks at every '=', so a
-                // value that itself holds '=' keeps only the text before its second '=' in
-                // words[1].
-                var words = line.Split('=');
-                // Keys are matched case-sensitively and exactly. Unknown keys, blank lines and
-                // comment lines fall through the switch without effect, so a template may hold
-                // only some of the settings, and controls it does not name keep their current
-                // contents.
+                // Only the first '=' splits the line, so a value that itself holds '=' comes
+                // whole in words[1]. A line with no '=' names no value and is skipped.
+                var words = line.Split(new[] { '=' }, 2);
+                if (words.Length < 2) continue;
+                // Keys are matched case-sensitively and exactly. Unknown keys and comment lines
+                // fall through the switch without effect, so a template may hold only some of the
+                // settings, and controls it does not name keep their current contents.
                 switch (words[0])
                 {
-                    // A line that names a known key but has no '=' makes words have length 1, so
-                    // words[1] throws IndexOutOfRangeException. Nothing in this method catches it,
-                    // so it leaves loadtemplate with the remaining lines unread.
                     case "apnname": apnname.Text = words[1]; break;
                     case "apnlogin": apnlogin.Text = words[1]; break;
                     case "apnpass": apnpass.Text = words[1]; break;
@@ -479,7 +475,10 @@ namespace GT9_config
             _stringFlags.LineAlignment = StringAlignment.Center;
             // The text is centred in the rectangle from GetTabRect rather than e.Bounds, while the
             // gray fill above covers e.Bounds.
-            g.DrawString(_tabPage.Text, _tabFont, _textBrush, _tabBounds, new StringFormat(_stringFlags));
+            g.DrawString(_tabPage.Text, _tabFont, _textBrush, _tabBounds, _stringFlags);
+            _stringFlags.Dispose();
+            _tabFont.Dispose();
+            _textBrush.Dispose();
 
         }
 

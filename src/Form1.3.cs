@@ -355,7 +355,10 @@ namespace GT9_config
             }
             catch (Exception exc)
             {
-                textBox1.AppendText(exc.Message + "\r\n");
+                // This still runs on the serial worker thread, so the message goes to the text box
+                // through BeginInvoke; once the window is gone there is nowhere to show it.
+                try { this.BeginInvoke((Action)(() => textBox1.AppendText(exc.Message + "\r\n"))); }
+                catch (InvalidOperationException) { }
             }
         }
 

@@ -112,11 +112,11 @@ namespace GT9_config
 																	 DateTime.UtcNow.Minute,
 																	 DateTime.UtcNow.Second);
 
-								// Convert.ToString follows the current culture. The substring
-								// offsets below assume a form like "dd.MM.yyyy HH:mm:ss". After
+								// The text is laid out as "dd.MM.yyyy H:mm:ss" whatever the PC's
+								// culture, the form the substring offsets below assume. After
 								// ':' and '.' are removed, "05.03.2024 14:07:09" becomes
 								// "05032024" and "140709".
-								string theString = Convert.ToString(myDate);
+								string theString = myDate.ToString("dd.MM.yyyy H:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
 								char[] delimiter = { ' ' };
 								theString = theString.Replace(":", "").Replace(".", "");
 								string[] splitS = theString.Split(delimiter);
@@ -126,10 +126,8 @@ namespace GT9_config
 								// Keeps day and month plus the last two digits of the year. For
 								// example, "05032024" gives "0503" + "24" = "050324".
 								String dd = d.Substring(0, 4) + d.Substring(6, 2);
-								// This covers cultures that print the day without a leading zero,
-								// such as "5.03.2024" becoming "5032024". The two-digit year then
-								// comes out shifted, so the length check alone does not fully
-								// realign it.
+								// The day always has two digits in this layout, so this length
+								// check does not fire.
 								if (dd.Length == 5) dd = "0" + dd;
 									
 								String t = splitS[1];

@@ -17,9 +17,9 @@ namespace GT9_config
         {
             DateTime serDate = new DateTime(DateTime.UtcNow.Year, DateTime.UtcNow.Month, DateTime.UtcNow.Day,
                  DateTime.UtcNow.Hour, DateTime.UtcNow.Minute, DateTime.UtcNow.Second);
-            // The text layout comes from the current culture, so the fixed substring offsets below
-            // assume one particular date format.
-            string val = Convert.ToString(serDate);
+            // The text is laid out as "dd.MM.yyyy H:mm:ss" whatever the PC's culture, the format
+            // that the fixed substring offsets below assume.
+            string val = serDate.ToString("dd.MM.yyyy H:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
             char[] delterminator = { ' ' };
             // Removing ':' and '.' leaves the date and time as digit runs split by the single
             // space, e.g. "9:30:05" becomes "93005".

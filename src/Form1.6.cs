@@ -304,8 +304,8 @@ namespace GT9_config
             try
             {
                 // getekey stays true while the loop runs, so replies are treated as key list
-                // entries. It is cleared only on normal completion. If keyadded.Text is not a
-                // number, the catch leaves it unchanged.
+                // entries. It is cleared on completion, and by the catch when keyadded.Text is not
+                // a number or the count passes the progress bar's range.
                 getekey = true;
                 tagindex = 0;
                 progressBar8.Value = 0;
@@ -327,7 +327,7 @@ namespace GT9_config
             }
             catch
             {
-
+                getekey = false;
             }
         }
 
@@ -355,6 +355,7 @@ namespace GT9_config
             catch (Exception err)
             {
                 textBox1.AppendText(err.Message + "\r\n");
+                return;
             }
             if (applang == "ru") MessageBox.Show("Файл сохранен"); else MessageBox.Show("File saved");
         }
@@ -366,13 +367,14 @@ namespace GT9_config
             string path = openFileDialog1.FileName;
             tagindex = 0;
             // Each line fills the next row in order; the "TAGn" prefix is ignored. A line with no
-            // '=' throws when field[1] is read, and more lines than grid rows also throws. Neither
-            // is caught here.
+            // '=' is skipped, and a row is added when the file holds more lines than the grid.
             foreach (var line in File.ReadLines(path))
             {
-                progressBar8.Value = tagindex;
+                progressBar8.Value = Math.Min(tagindex, progressBar8.Maximum);
                 char[] delimiter = new char[] { '=' };
                 string[] field = line.Split(delimiter);
+                if (field.Length < 2) continue;
+                if (tagindex == ekeylist.Rows.Count) ekeylist.Rows.Add();
                 // tagindex is the shared field that the reply handler uses, and loading from a
                 // file resets it.
                 ekeylist.Rows[tagindex].Cells[0].Value = field[1];
@@ -517,13 +519,13 @@ namespace GT9_config
 
         private void pictureBox1_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tt = new ToolTip();
+            ToolTip tt = pictureToolTip;
             if (applang == "ru") tt.SetToolTip(this.pictureBox1, "Открыть настройки из файла"); else tt.SetToolTip(this.pictureBox1,"Load settings from a file");
         }
 
         private void pictureBox2_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tt = new ToolTip();
+            ToolTip tt = pictureToolTip;
             if (applang == "ru") tt.SetToolTip(this.pictureBox2, "Сохранить настройки в файл"); else tt.SetToolTip(this.pictureBox2, "Save settings to a file");
         }
 
@@ -534,13 +536,13 @@ namespace GT9_config
 
         private void pictureBox3_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tt = new ToolTip();
+            ToolTip tt = pictureToolTip;
             if (applang == "ru") tt.SetToolTip(this.pictureBox3, "Записать все настройки"); else tt.SetToolTip(this.pictureBox3,"Save all settings to device");
         }
 
         private void pictureBox4_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tt = new ToolTip();
+            ToolTip tt = pictureToolTip;
             if (applang == "ru") tt.SetToolTip (this.pictureBox4,"Считать все настройки"); else tt.SetToolTip(this.pictureBox4, "Read all settings");
         }
 

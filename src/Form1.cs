@@ -19,6 +19,8 @@ namespace GT9_config
         string[] Rdata;
         string[] Fdata;
         bool getekey = false;
+        // One tool tip serves the four tool pictures' hover texts.
+        readonly ToolTip pictureToolTip = new ToolTip();
         private System.ComponentModel.IContainer components = null;
 
         public Form1()

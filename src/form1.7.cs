@@ -197,8 +197,9 @@ namespace GT9_config
         {
             progressBar11.Value = 0;
             // Takes the first two characters of the enable field and the first character of the
-            // language field, so both combo texts must be at least that long or this throws.
-            sendcommand("PRINTER;SET;" + (printerEnable.Text[0].ToString()) + (printerEnable.Text[1].ToString()) + ";" + (printerLanguage.Text[0].ToString()) + ";" + printerTimezone.Text );
+            // language field, so PRINTER;SET is sent only when both combo texts are that long.
+            if (printerEnable.Text.Length > 1 && printerLanguage.Text != "")
+                sendcommand("PRINTER;SET;" + (printerEnable.Text[0].ToString()) + (printerEnable.Text[1].ToString()) + ";" + (printerLanguage.Text[0].ToString()) + ";" + printerTimezone.Text );
             await Task.Delay(150);
             progressBar11.Value = 1;
             // Station name, phone and web text are sent hex-encoded by getunicode so that
@@ -269,9 +270,8 @@ namespace GT9_config
             {
                 int value1 = Convert.ToInt32(letter);
                 string hexOutput1 = string.Format("{0:X}", value1);
-                // Pads to four digits. A code unit below 0x10 gives a single hex digit, which is
-                // not padded, so control characters shorten the output and shift every following
-                // group.
+                // Pads to four digits, so every code unit, control characters included, takes one
+                // group of four.
                 if (hexOutput1.Length == 3)
                 {
                     hexOutput1 = "0" + hexOutput1;
@@ -279,6 +279,10 @@ namespace GT9_config
                 else if (hexOutput1.Length == 2)
                 {
                     hexOutput1 = "00" + hexOutput1;
+                }
+                else if (hexOutput1.Length == 1)
+                {
+                    hexOutput1 = "000" + hexOutput1;
                 }
                 result += hexOutput1;
             }

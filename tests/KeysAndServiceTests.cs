@@ -74,6 +74,28 @@ namespace GT9_config.Tests
         }
 
         [Fact]
+        public void BeforeTheListIsReadAKeyFileLoadsAndTheEditorStillAnswers()
+        {
+            using (var rig = new Rig())
+            {
+                rig.Tab("tabPage10");
+                string file = Path.GetTempFileName();
+                File.WriteAllLines(file, new[] { "TAG1=00000000AAAA", "", "TAG2=00000000BBBB" });
+                rig.Click("button27");
+                rig.Answer(file: file);
+                Assert.Equal("Файл открыть", rig.Answer());
+                File.Delete(file);
+                Assert.Equal(new[] { "00000000AAAA", "00000000BBBB" }, Enumerable.Range(0, 2).Select(i => Row(rig, i)));
+                // Not connected, the key count is still "-" when the read looks at it.
+                rig.Click("button25");
+                rig.Until(() => rig.Do(() => rig.Get<DataGridView>("ekeylist").Rows.Count) == 1000);
+                rig.Connect();
+                rig.Command("TAG;GET;00000056CD78");
+                rig.Until(() => rig.Text("ekeyeditkey") == "00000056CD78");
+            }
+        }
+
+        [Fact]
         public void TheLastPresentedKeyIsAddedFromBothTabsAndTheLimitChanged()
         {
             using (var rig = new Rig())

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 using Xunit;
 
@@ -29,6 +30,24 @@ namespace GT9_config.Tests
                     new[] { "strunachannals", "4" }, new[] { "gpsparkinginterval", "300" }, new[] { "accel", "100" } })
                     rig.Until(() => rig.Text(expected[0]) == expected[1]);
                 Assert.True(rig.Checked("samplenumber") && rig.Checked("sensor4"));
+            }
+        }
+
+        [Fact]
+        public void TheClockIsSetWhateverThePcsDateLayout()
+        {
+            CultureInfo.DefaultThreadCurrentCulture = new CultureInfo("en-US");
+            try
+            {
+                using (var rig = new Rig())
+                {
+                    rig.Connect();
+                    rig.Until(() => rig.Text("datetimetext").StartsWith(DateTime.UtcNow.ToString("dd/MM/yy", CultureInfo.InvariantCulture)));
+                }
+            }
+            finally
+            {
+                CultureInfo.DefaultThreadCurrentCulture = null;
             }
         }
 

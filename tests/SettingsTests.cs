@@ -258,6 +258,12 @@ namespace GT9_config.Tests
                 Assert.Equal("Шаблон изменен", rig.Answer());
                 rig.Click("button43");
                 rig.Until(() => rig.Text("billPhone") == "8 000 000-00-00" && rig.Text("billWeb") == "www.client.example");
+                // With no enable choice the texts still go out, without PRINTER;SET.
+                rig.Set("printerEnable", "");
+                rig.Set("textBox1", "");
+                rig.Click("button40");
+                rig.UntilLog("$PRNTW;OK");
+                Assert.DoesNotContain("PRINTER;SET", rig.Log);
             }
         }
 
@@ -320,7 +326,7 @@ namespace GT9_config.Tests
                 Assert.Equal(new[] { "tpl.apn", "7 - DART", "16 - xRF" }, new[] { rig.Text("apnname"), rig.Text("pumptype2"), rig.Text("RS232Bdevice") });
                 Assert.True(rig.Checked("sensor3"));
 
-                File.WriteAllLines(file, new[] { "IMEI=123", "unknown=1", "apnname=zz" });
+                File.WriteAllLines(file, new[] { "IMEI=123", "unknown=1", "apnname", "apnname=zz" });
                 rig.Set("imei", "861234567890125");
                 rig.Click("открытьНастройкиToolStripMenuItem");
                 rig.Answer(file: file);
