@@ -389,8 +389,8 @@ namespace GT9_config
             string tags = string.Empty;
             for (int i = 0; i < ekeylist.Rows.Count; i++)
             {
-                string deyer = Convert.ToString(ekeylist.Rows[i].Cells[0].Value);
-                if (deyer != "")
+                string key = Convert.ToString(ekeylist.Rows[i].Cells[0].Value);
+                if (key != "")
                 {
                     tags = tags + ekeylist.Rows[i].Cells[0].Value + Environment.NewLine;
                 }

@@ -18,13 +18,13 @@ namespace GT9_config
 		{
 			try
 			{
-				char[] bar = { ';' };
-				char[] barzp = {','};
+				char[] semicolon = { ';' };
+				char[] comma = {','};
 				// All CR, LF and tab characters are removed before splitting so that none of them
 				// stay stuck to the last field. Otherwise a tag compare such as Rdata[1] == "OK"
 				// or a switch on a trailing field would not match.
 				string response = RxString.Replace("\r\n", "").Replace("\n", "").Replace("\r", "").Replace("\t", "");
-				Rdata = response.Split(bar);
+				Rdata = response.Split(semicolon);
 				// A reply with no ';' carries no fields at all, so it is dropped here, before
 				// Rdata[1] is read.
 				if (Rdata.Length == 1) return;
@@ -213,10 +213,10 @@ namespace GT9_config
 						{
 							// Each input field has the form "a,value" and only the part after the
 							// comma is shown. A field without a comma makes [1] throw.
-							var in1str = Rdata[2].Split(barzp);
-							var in2str = Rdata[3].Split(barzp);
-							var in3str = Rdata[4].Split(barzp);
-							var in4str = Rdata[5].Split(barzp);
+							var in1str = Rdata[2].Split(comma);
+							var in2str = Rdata[3].Split(comma);
+							var in3str = Rdata[4].Split(comma);
+							var in4str = Rdata[5].Split(comma);
 							in1.Text = in1str[1];
 							in2.Text = in2str[1];
 							in3.Text = in3str[1];
@@ -227,14 +227,14 @@ namespace GT9_config
 							// arrived, reads only four.
 							if ((devicetype == "20") || (devicetype == "10") || (devicetype == "21")||(devicetype == "22"))
 							{
-								var in5str = Rdata[6].Split(barzp);
-								var in6str = Rdata[7].Split(barzp);
+								var in5str = Rdata[6].Split(comma);
+								var in6str = Rdata[7].Split(comma);
 								in5.Text = in5str[1];
 								in6.Text = in6str[1];
 								if (devicetype == "20")
 								{
-									var in7str = Rdata[8].Split(barzp);
-									var in8str = Rdata[9].Split(barzp);
+									var in7str = Rdata[8].Split(comma);
+									var in8str = Rdata[9].Split(comma);
 									in7.Text = in7str[1];
 									in8.Text = in8str[1];
 								}
@@ -245,8 +245,8 @@ namespace GT9_config
 					
 					case "$OUT":
 						{
-							var out1str = Rdata[2].Split(barzp);
-							var out2str = Rdata[3].Split(barzp);
+							var out1str = Rdata[2].Split(comma);
+							var out2str = Rdata[3].Split(comma);
 
 							out1.Text=out1str[1];
 							out2.Text=out2str[1];
@@ -255,8 +255,8 @@ namespace GT9_config
 							// two.
 							if ((devicetype == "20") || (devicetype == "10") ||(devicetype == "21")||(devicetype == "22"))
 							{
-								var out3str = Rdata[4].Split(barzp);
-								var out4str = Rdata[5].Split(barzp);
+								var out3str = Rdata[4].Split(comma);
+								var out4str = Rdata[5].Split(comma);
 								out3.Text = out3str[1];
 								out4.Text = out4str[1];
 							}
@@ -487,16 +487,16 @@ namespace GT9_config
 						{
 							// Each of the first four filter fields is "flag,value". Only a flag of
 							// "1" ticks the box; anything else clears it.
-							Fdata= Rdata[1].Split(barzp);
+							Fdata= Rdata[1].Split(comma);
 							if (Fdata[0] == "1") distanceenable.Checked = true; else distanceenable.Checked = false;
 							gpsdistance.Text= Fdata[1];
-							Fdata = Rdata[2].Split(barzp);
+							Fdata = Rdata[2].Split(comma);
 							if (Fdata[0] == "1") angleenable.Checked = true; else angleenable.Checked = false;
 							gpsangle.Text = Fdata[1];
-							Fdata = Rdata[3].Split(barzp);
+							Fdata = Rdata[3].Split(comma);
 							if (Fdata[0] == "1") minspeedenable.Checked = true; else minspeedenable.Checked = false;
 							gpsminspeed.Text = Fdata[1];
-							Fdata = Rdata[4].Split(barzp);
+							Fdata = Rdata[4].Split(comma);
 							if (Fdata[0] == "1") maxspeedenable.Checked = true; else maxspeedenable.Checked = false;
 							gpsmaxspeed.Text = Fdata[1];
 							gpsmininterval.Text = Rdata[5];

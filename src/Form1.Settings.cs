@@ -20,17 +20,17 @@ namespace GT9_config
             // The text is laid out as "dd.MM.yyyy H:mm:ss" whatever the PC's culture, the format
             // that the fixed substring offsets below assume.
             string val = serDate.ToString("dd.MM.yyyy H:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
-            char[] delterminator = { ' ' };
+            char[] delimiter = { ' ' };
             // Removing ':' and '.' leaves the date and time as digit runs split by the single
             // space, e.g. "9:30:05" becomes "93005".
             val = val.Replace(":", "").Replace(".", "");
-            string[] words = val.Split(delterminator);
+            string[] words = val.Split(delimiter);
             string valueDay;
             string valueTime;
             valueDay = words[0];
-            string valueYear = valueDay.Substring(0, 4);
-            string valueMonth = valueDay.Substring(6, 2);
-            valueDay = valueYear + valueMonth;
+            string valueDayMonth = valueDay.Substring(0, 4);
+            string valueYear = valueDay.Substring(6, 2);
+            valueDay = valueDayMonth + valueYear;
             // Pads a 5-digit value to 6 digits with a leading zero.
             if (valueDay.Length == 5) valueDay = "0" + valueDay;
             valueTime = words[1];
@@ -680,18 +680,18 @@ namespace GT9_config
             //'MSENS;SET;1;50;1;1000;0;1;0 включить с параметрами срабатывания
             //'MSENS;SET;0 полностью отключить обработку движения
 
-            string moutionCheck;
-            if (motionEnable.Checked) moutionCheck = "1";
-            else moutionCheck = "0";
-            string shokeCheck;
-            if (shockEnable.Checked) shokeCheck = "1";
-            else shokeCheck = "0";
+            string motionCheck;
+            if (motionEnable.Checked) motionCheck = "1";
+            else motionCheck = "0";
+            string shockCheck;
+            if (shockEnable.Checked) shockCheck = "1";
+            else shockCheck = "0";
             string tiltCheck;
             if (tiltEnable.Checked) tiltCheck = "1";
             else tiltCheck = "0";
 
             // The last three MSENS fields are always "0;1;0".
-            sendcommand("MSENS;SET;" + moutionCheck + ";" + accel.Text + ";" + shokeCheck + ";" + shock.Text + ";0;1;0");
+            sendcommand("MSENS;SET;" + motionCheck + ";" + accel.Text + ";" + shockCheck + ";" + shock.Text + ";0;1;0");
             await Task.Delay(50);
             // Tilt goes in a separate TILT command after a short pause.
             sendcommand("TILT;SET;" + tiltCheck + ";" + tilt.Text);
@@ -890,7 +890,7 @@ namespace GT9_config
         /// Turns the combo labels into numeric codes and sends
         /// "PORT;device;baud;databits;stopbits;parity", e.g. "COM1;0;9600;3;1;0".
         /// </summary>
-        private void setcomport(string port, string devicetype, string baudrate, string dbitstype,
+        private void setcomport(string port, string portdevice, string baudrate, string dbitstype,
             string sbitstype, string paritytype)
         {
             string deviceid;
@@ -899,7 +899,7 @@ namespace GT9_config
             string parity;
 
             // Any label not listed becomes device "0", as does "0 - NO".
-            switch (devicetype)
+            switch (portdevice)
             {
                 case "0 - NO":
                     deviceid = "0";

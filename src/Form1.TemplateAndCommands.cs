@@ -486,7 +486,7 @@ namespace GT9_config
         /// Frames a command for the device and writes it to the open port. Output is "$" + password
         /// field + ";" + command + CRLF, so "APN" with password 1234 becomes "$1234;APN\r\n".
         /// </summary>
-        public async void sendcommand(string comma)
+        public async void sendcommand(string command)
         {
             try
             {
@@ -497,10 +497,10 @@ namespace GT9_config
                     // prefix is not sent twice, and the current password is put in front. Only the
                     // exact text "$1234;" is removed; a command carrying another password keeps
                     // it.
-                    string comma2 = "$" + parol.Text + ";" + comma.Replace("$1234;", "") + "\r\n";
-                    if (checkBox1.Checked) textBox1.AppendText(gettexttime() + " << " + comma2);
-                    else textBox1.AppendText("<< " + comma2);
-                    serialPort1.Write(comma2);
+                    string line = "$" + parol.Text + ";" + command.Replace("$1234;", "") + "\r\n";
+                    if (checkBox1.Checked) textBox1.AppendText(gettexttime() + " << " + line);
+                    else textBox1.AppendText("<< " + line);
+                    serialPort1.Write(line);
                     // Being async void, callers cannot await this method. This delay holds back
                     // nothing in the caller, which resumes as soon as Write returns, so the
                     // spacing between commands has to come from the caller's own delays.
