@@ -346,11 +346,9 @@ namespace GT9_config
                 // DataReceived fires on a worker thread, so the text box is updated through Invoke
                 // on the UI thread.
                 this.Invoke(new EventHandler(DisplayText));
-                char[] myChar;
-                myChar = RxString.ToCharArray();
                 // Lines starting with '$' go on to getcomand; other lines are only shown in the
                 // log.
-                if (myChar[0] == '$')
+                if (RxString[0] == '$')
                     this.Invoke(new EventHandler(getcomand));
             }
             catch (Exception exc)

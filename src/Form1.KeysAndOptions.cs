@@ -400,11 +400,9 @@ namespace GT9_config
             // empty entry, so a single "TAGS;ADD;" command is still sent.
             string tagall = tags.Trim();
             tagall = tagall.Replace(Environment.NewLine, ";");
-            string[] tagarray = new string[] { "" };
-            tagarray = tagall.Split(new char[] { ';' });
-            int tagcnt = tagarray.Length;
+            string[] tagarray = tagall.Split(new char[] { ';' });
             int tagin = 0;
-            int tagcount1 = tagcnt;
+            int tagcount1 = tagarray.Length;
             int progress1 = 0;
             // Keys go out in batches of up to ten per "TAGS;ADD" command. For example 23 keys give
             // two batches of ten and one of three. The loop stops when tagcount1 reaches zero, and
@@ -412,14 +410,12 @@ namespace GT9_config
             do
             {
                 string cmdstring = "";
-                int x;
                 if (tagcount1 >= 10)
                 {
                     for (int i = 0; i < 10; i++)
                     {
                         cmdstring = cmdstring + ";" + tagarray[tagin];
-                        x = tagin;
-                        tagin = x + 1;
+                        tagin++;
                     }
                     tagcount1 = tagcount1 - 10;
                     // cmdstring begins with ";", so the command is "TAGS;ADD;k1;k2;...".
@@ -436,10 +432,9 @@ namespace GT9_config
                     for (int i = 0; i < tagcount1; i++)
                     {
                         cmdstring = cmdstring + ";" + tagarray[tagin];
-                        x = tagin;
-                        tagin = x + 1;
+                        tagin++;
                     }
-                    tagcount1 = tagcount1 - tagcount1;
+                    tagcount1 = 0;
                     sendcommand("TAGS;ADD" + cmdstring);
                     await Task.Delay(500);
                 }
@@ -519,14 +514,12 @@ namespace GT9_config
 
         private void pictureBox1_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tt = pictureToolTip;
-            if (applang == "ru") tt.SetToolTip(this.pictureBox1, "Открыть настройки из файла"); else tt.SetToolTip(this.pictureBox1,"Load settings from a file");
+            if (applang == "ru") pictureToolTip.SetToolTip(this.pictureBox1, "Открыть настройки из файла"); else pictureToolTip.SetToolTip(this.pictureBox1,"Load settings from a file");
         }
 
         private void pictureBox2_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tt = pictureToolTip;
-            if (applang == "ru") tt.SetToolTip(this.pictureBox2, "Сохранить настройки в файл"); else tt.SetToolTip(this.pictureBox2, "Save settings to a file");
+            if (applang == "ru") pictureToolTip.SetToolTip(this.pictureBox2, "Сохранить настройки в файл"); else pictureToolTip.SetToolTip(this.pictureBox2, "Save settings to a file");
         }
 
         private void pictureBox3_Click(object sender, EventArgs e)
@@ -536,14 +529,12 @@ namespace GT9_config
 
         private void pictureBox3_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tt = pictureToolTip;
-            if (applang == "ru") tt.SetToolTip(this.pictureBox3, "Записать все настройки"); else tt.SetToolTip(this.pictureBox3,"Save all settings to device");
+            if (applang == "ru") pictureToolTip.SetToolTip(this.pictureBox3, "Записать все настройки"); else pictureToolTip.SetToolTip(this.pictureBox3,"Save all settings to device");
         }
 
         private void pictureBox4_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tt = pictureToolTip;
-            if (applang == "ru") tt.SetToolTip (this.pictureBox4,"Считать все настройки"); else tt.SetToolTip(this.pictureBox4, "Read all settings");
+            if (applang == "ru") pictureToolTip.SetToolTip (this.pictureBox4,"Считать все настройки"); else pictureToolTip.SetToolTip(this.pictureBox4, "Read all settings");
         }
 
         private void pictureBox4_Click(object sender, EventArgs e)

@@ -240,8 +240,7 @@ namespace GT9_config
         /// </summary>
         private string gettextfromhex(string x)
         {
-            string hex = x;
-            hex = hex.Substring(2);
+            string hex = x.Substring(2);
             String text = "";
             int count = hex.Length / 4;
             for (int i = 0; i < count; i++)
@@ -260,8 +259,7 @@ namespace GT9_config
         /// </summary>
         private string getunicode(string x)
         {
-            string input = x;
-            char[] values = input.ToCharArray();
+            char[] values = x.ToCharArray();
             // For more than 49 characters the prefix grows to three or more digits, which no
             // longer matches the fixed two-character skip in gettextfromhex.
             string lengthPrefix = (2 * values.Length).ToString();
@@ -362,8 +360,7 @@ namespace GT9_config
         {
             string alert = "Все данные будет удалены, потдверждаете?";
             if (applang != "ru") alert = "All data will be deleted, confirm?";
-            DialogResult dialogResult = MessageBox.Show(alert, "", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-            if (dialogResult == DialogResult.Yes)
+            if (MessageBox.Show(alert, "", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 sendcommand("LOG;0");
                 await Task.Delay(100);

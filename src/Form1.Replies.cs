@@ -99,8 +99,7 @@ namespace GT9_config
 
 
 					// The PC's UTC date is rebuilt in the device's date format and compared with
-					// field 1. If they differ, settime is called. Only the date is compared; the
-					// time string t is built but not used in the comparison.
+					// field 1. If they differ, settime is called. Only the date is compared.
 					case "$DATE":
 						{
 							// сравнить с компом
@@ -130,8 +129,6 @@ namespace GT9_config
 								// check does not fire.
 								if (dd.Length == 5) dd = "0" + dd;
 									
-								String t = splitS[1];
-								if (t.Length == 5) t = "0" + t;
 								if ((dd != Rdata[1])) settime();
 								
 							

@@ -430,10 +430,9 @@ namespace GT9_config
             comTimer.Enabled = true;
             // Adds 1000 empty rows to ekeylist in one call.
             ekeylist.Rows.Add(1000);
-            CultureInfo ci = CultureInfo.CurrentCulture;
             // applang takes the two-letter code of the current culture, for example "ru" or "en".
             // Message texts elsewhere check for "ru" and use English for any other value.
-            applang = ci.TwoLetterISOLanguageName;
+            applang = CultureInfo.CurrentCulture.TwoLetterISOLanguageName;
         }
 
         /// <summary>
@@ -467,7 +466,7 @@ namespace GT9_config
             }
 
             // Use our own font.
-            Font _tabFont = new Font("Arial", (float)12.0, FontStyle.Bold, GraphicsUnit.Pixel);
+            Font _tabFont = new Font("Arial", 12.0f, FontStyle.Bold, GraphicsUnit.Pixel);
 
             // Draw string. Center the text.
             StringFormat _stringFlags = new StringFormat();
@@ -535,32 +534,32 @@ namespace GT9_config
         {
             switch (x)
             {
-                case "0": return "0 - NO"; break;
-                case "1": return "1 - LLS Omnicom"; break;
-                case "2": return "2 - LLS Sensor"; break;
-                case "4": return "4 - RFID"; break;
-                case "5": return "5 - Keypad"; break;
-                case "6": return "6 - CANLOG"; break;
-                case "8": return "8 - CAMERA"; break;
-                case "9": return "9 - ISKRA"; break;
-                case "10": return "10 - THP"; break;
-                case "11": return "11 - LCR"; break;
-                case "12": return "12 - PLOT3"; break;
-                case "13": return "13 - TC002"; break;
-                case "14": return "14 - STRUNA"; break;
-                case "15": return "15 - AVKO"; break;
-                case "16": return "16 - xRF"; break;
-                case "19": return "19 - ASN"; break;
-                case "20": return "20 - DUO11"; break;
-                case "21": return "21 - TOPAZ"; break;
-                case "22": return "22 - DART"; break;
-                case "23": return "23 - PRINTER"; break;
-                case "24": return "24 - SANKI"; break;
-                case "25": return "25 - DISPLAY"; break;
-                case "107": return "107 - LCR Emulator"; break;
-                case "108": return "108 - PLOT3 Emulator"; break;
-                case "109": return "109 - TC002 Emulator"; break;
-                default: return "NaN"; break;
+                case "0": return "0 - NO";
+                case "1": return "1 - LLS Omnicom";
+                case "2": return "2 - LLS Sensor";
+                case "4": return "4 - RFID";
+                case "5": return "5 - Keypad";
+                case "6": return "6 - CANLOG";
+                case "8": return "8 - CAMERA";
+                case "9": return "9 - ISKRA";
+                case "10": return "10 - THP";
+                case "11": return "11 - LCR";
+                case "12": return "12 - PLOT3";
+                case "13": return "13 - TC002";
+                case "14": return "14 - STRUNA";
+                case "15": return "15 - AVKO";
+                case "16": return "16 - xRF";
+                case "19": return "19 - ASN";
+                case "20": return "20 - DUO11";
+                case "21": return "21 - TOPAZ";
+                case "22": return "22 - DART";
+                case "23": return "23 - PRINTER";
+                case "24": return "24 - SANKI";
+                case "25": return "25 - DISPLAY";
+                case "107": return "107 - LCR Emulator";
+                case "108": return "108 - PLOT3 Emulator";
+                case "109": return "109 - TC002 Emulator";
+                default: return "NaN";
             }
         }
 
